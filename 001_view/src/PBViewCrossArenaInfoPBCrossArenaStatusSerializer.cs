@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 
 namespace view{
     /// <summary>
-    /// Maps PBCrossArenaStatus to wire values and back: BEFORE = 0, IN = 1, END = 2.
+    /// Maps PBCrossArenaStatus to wire values and back: invalid = 0, can_join = 1, joined = 2.
     /// </summary>
     public class PBViewCrossArenaInfoPBCrossArenaStatusSerializer {
       /// <summary>
@@ -11,16 +11,16 @@ namespace view{
       /// after the header has already been written.
       /// </summary>
       public static void Write(global::view.PBViewCrossArenaInfo.PBCrossArenaStatus value, global::ProtoBuf.ProtoWriter writer) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-        if (value == global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.BEFORE) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        if (value == global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.invalid) {
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           return;
         }
-        if (value == global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.IN) {
+        if (value == global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.can_join) {
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           return;
         }
-        if (value == global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.END) {
+        if (value == global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.joined) {
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           return;
         }
@@ -37,15 +37,15 @@ namespace view{
         // the other side, ends in the exception below.
         int key = reader.ReadInt32();
         if (key == 0) {
-          result = global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.BEFORE;
+          result = global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.invalid;
           return result;
         }
         if (key == 1) {
-          result = global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.IN;
+          result = global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.can_join;
           return result;
         }
         if (key == 2) {
-          result = global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.END;
+          result = global::view.PBViewCrossArenaInfo.PBCrossArenaStatus.joined;
           return result;
         }
         reader.ThrowEnumException(typeof(global::view.PBViewCrossArenaInfo.PBCrossArenaStatus), key);

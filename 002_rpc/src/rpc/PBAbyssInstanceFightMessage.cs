@@ -103,10 +103,10 @@ namespace rpc
 		/// Left null when not sent, since DefaultValue(null) makes protobuf-net skip writing a null
 		/// playback.
 		/// </summary>
-		private LBE.Data.PlaybackData _playback = null;
+		private VALRORIO.Data.PlaybackData _playback = null;
 			[ProtoMember(3, IsRequired = false, Name=@"playback", DataFormat = global::ProtoBuf.DataFormat.Default)]
 			[DefaultValue(null)]
-			public LBE.Data.PlaybackData playback
+			public VALRORIO.Data.PlaybackData playback
 			{
 				get { return _playback; }
 				set { _playback = value; }

@@ -98,10 +98,10 @@ namespace rpc
 		/// Null when the server sends no playback, since DefaultValue(null) keeps a null field off
 		/// the wire.
 		/// </summary>
-		private LBE.Data.PlaybackData _playback = null;
+		private VALRORIO.Data.PlaybackData _playback = null;
 			[ProtoMember(1, IsRequired = false, Name=@"playback", DataFormat = global::ProtoBuf.DataFormat.Default)]
 			[DefaultValue(null)]
-			public LBE.Data.PlaybackData playback
+			public VALRORIO.Data.PlaybackData playback
 			{
 				get { return _playback; }
 				set { _playback = value; }

@@ -120,13 +120,13 @@ namespace rpc
                 get { return _battleResult; }
                 set { _battleResult = value; }
             }
-            private LBE.Data.PlaybackData _playback;
+            private VALRORIO.Data.PlaybackData _playback;
             /// <summary>
             /// Also required; a replay request built from this reply expects the playback data to
             /// be present.
             /// </summary>
             [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"playback", DataFormat = global::ProtoBuf.DataFormat.Default)]
-            public LBE.Data.PlaybackData playback
+            public VALRORIO.Data.PlaybackData playback
             {
                 get { return _playback; }
                 set { _playback = value; }

@@ -46,12 +46,12 @@ namespace rpc
         [global::System.Serializable]
         public class PBRequest : global::ProtoBuf.IExtensible
         {
-            private LBE.Data.PlaybackData _playback;
+            private VALRORIO.Data.PlaybackData _playback;
             /// <summary>
             /// Required: the replay has nothing to run without the playback data.
             /// </summary>
             [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playback", DataFormat = global::ProtoBuf.DataFormat.Default)]
-            public LBE.Data.PlaybackData playback
+            public VALRORIO.Data.PlaybackData playback
             {
                 get { return _playback; }
                 set { _playback = value; }

@@ -103,9 +103,9 @@ namespace rpc
             /// The element type is a nested message, so DataFormat.Default writes each reward as a
             /// length-delimited sub-message; the list is never null.
             /// </summary>
-            private readonly global::System.Collections.Generic.List<global::rpc.view.PBViewReward> _rewards = new global::System.Collections.Generic.List<global::rpc.view.PBViewReward>();
+            private readonly global::System.Collections.Generic.List<view.PBViewReward> _rewards = new global::System.Collections.Generic.List<view.PBViewReward>();
             [global::ProtoBuf.ProtoMemberAttribute(1, Name=@"rewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
-            public List<global::rpc.view.PBViewReward> rewards
+            public List<view.PBViewReward> rewards
             {
                 get { return _rewards; }
             }
@@ -114,9 +114,9 @@ namespace rpc
             /// Decoded separately from rewards, so one reward can appear in both lists if the
             /// server sends it that way.
             /// </summary>
-            private readonly global::System.Collections.Generic.List<global::rpc.view.PBViewReward> _specialRewards = new global::System.Collections.Generic.List<global::rpc.view.PBViewReward>();
+            private readonly global::System.Collections.Generic.List<view.PBViewReward> _specialRewards = new global::System.Collections.Generic.List<view.PBViewReward>();
             [global::ProtoBuf.ProtoMemberAttribute(2, Name=@"specialRewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
-            public List<global::rpc.view.PBViewReward> specialRewards
+            public List<view.PBViewReward> specialRewards
             {
                 get { return _specialRewards; }
             }
