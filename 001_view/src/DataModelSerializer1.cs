@@ -20,7 +20,7 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewCrossArenaOpponent))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewCrossArenaOpponent), instance.GetType());
+                throw new InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             if (instance.userSimple != null)
             {
@@ -155,7 +155,7 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewCrossArenaOpponent.PBViewCrossArenaUserSimple))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewCrossArenaOpponent.PBViewCrossArenaUserSimple), instance.GetType());
+                throw new InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             // Fields 1 to 8 are written in ascending field order. Protobuf readers accept any
             // order, so the order is not required for correctness.
@@ -404,7 +404,7 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewCrossArenaUpdate))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewCrossArenaUpdate), instance.GetType());
+                throw new InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             // A null sub-message is simply omitted, so the reader leaves that property null unless
             // the field arrives.
@@ -508,7 +508,7 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewCrossArenaUpdate.PBViewCrossArenaUpdateForIncrement))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewCrossArenaUpdate.PBViewCrossArenaUpdateForIncrement), instance.GetType());
+                throw new InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             if (instance.heroArtifact != null)
             {
@@ -634,7 +634,7 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewCrossArenaUpdate.PBViewCrossArenaUpdateForOverride))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewCrossArenaUpdate.PBViewCrossArenaUpdateForOverride), instance.GetType());
+                throw new InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             // hasAttackRune is written only when its flag is set. A false value that is flagged
             // still goes out as 0, which lets a receiver tell "set to false" apart from "absent".
@@ -809,7 +809,7 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewCrossPVPRankItem))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewCrossPVPRankItem), instance.GetType());
+                throw new InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             // As elsewhere, each scalar is written only when its *Specified flag is set, and
             // strings also need to be non-null.

@@ -16,12 +16,12 @@ namespace view{
       public static void Write(global::view.PBViewCrossArenaAttackLayout obj, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted, because these field numbers say nothing about fields a
         // subclass might add.
-        if(obj.GetType() != typeof(global::view.PBViewCrossArenaAttackLayout)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::view.PBViewCrossArenaAttackLayout), obj.GetType());
+        if(obj.GetType() != typeof(global::view.PBViewCrossArenaAttackLayout)) throw new InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
         // userId is written only when its Specified flag is set, so an unset id and an id of 0
         // stay distinct on the wire.
         if(obj.userIdSpecified) {
           long val = obj.userId;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
         // A null lineup writes nothing, and so does an empty one; a reader cannot tell the two
@@ -30,7 +30,7 @@ namespace view{
           // Each element gets its own header (unpacked form). For field 2 the header byte is (2 <<
           // 3) | 0 = 0x10, so a lineup of three small ids costs 6 bytes.
           foreach (int val in obj.attack1) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // A negative int32 is written as a 10-byte varint, so negative ids are costly on the
             // wire.
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
@@ -38,13 +38,13 @@ namespace view{
         }
         if (obj.attack2 != null) {
           foreach (int val in obj.attack2) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
           }
         }
         if (obj.attack3 != null) {
           foreach (int val in obj.attack3) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
           }
         }
@@ -96,7 +96,7 @@ namespace view{
               // The packed block is bounded by its length prefix, and EndSubItem checks that the
               // reader ends exactly at that boundary.
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                 list.Add(reader.ReadInt32());
               }
               global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
@@ -120,7 +120,7 @@ namespace view{
             }
             else {
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                 list.Add(reader.ReadInt32());
               }
               global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
@@ -144,7 +144,7 @@ namespace view{
             }
             else {
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                 list.Add(reader.ReadInt32());
               }
               global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);

@@ -15,12 +15,12 @@ namespace view{
       /// </summary>
       public static void Write(global::view.PBViewCrossArenaDefenseLayout obj, global::ProtoBuf.ProtoWriter writer) {
         // Subtypes are rejected because their extra members have no field numbers here.
-        if(obj.GetType() != typeof(global::view.PBViewCrossArenaDefenseLayout)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::view.PBViewCrossArenaDefenseLayout), obj.GetType());
+        if(obj.GetType() != typeof(global::view.PBViewCrossArenaDefenseLayout)) throw new InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
         // The Specified flag, not the value, decides whether userId is sent, so an explicit 0
         // still goes out.
         if(obj.userIdSpecified) {
           long val = obj.userId;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
         // Null and empty lineups both produce no bytes and come back the same way.
@@ -28,19 +28,19 @@ namespace view{
           foreach (int val in obj.defense1) {
             // Unpacked form: one header per element. For field 3 the header is (3 << 3) | 0 =
             // 0x18.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
           }
         }
         if (obj.defense2 != null) {
           foreach (int val in obj.defense2) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
           }
         }
         if (obj.defense3 != null) {
           foreach (int val in obj.defense3) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
           }
         }
@@ -91,7 +91,7 @@ namespace view{
               // The packed payload is read until its length prefix is used up, and EndSubItem
               // checks that the block ended exactly at that point.
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                 list.Add(reader.ReadInt32());
               }
               global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
@@ -115,7 +115,7 @@ namespace view{
             }
             else {
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                 list.Add(reader.ReadInt32());
               }
               global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
@@ -139,7 +139,7 @@ namespace view{
             }
             else {
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                 list.Add(reader.ReadInt32());
               }
               global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);

@@ -16,22 +16,22 @@ namespace view{
       public static void Write(global::view.PBViewCrossArenaHeroGlyph obj, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted, so a subclass cannot pass with members these field
         // numbers would drop.
-        if(obj.GetType() != typeof(global::view.PBViewCrossArenaHeroGlyph)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::view.PBViewCrossArenaHeroGlyph), obj.GetType());
+        if(obj.GetType() != typeof(global::view.PBViewCrossArenaHeroGlyph)) throw new InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
         // Each scalar is gated by its Specified flag, so 0 can be sent on purpose and an unset
         // field costs no bytes.
         if(obj.gidSpecified) {
           int val = obj.gid;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if(obj.slotSpecified) {
           int val = obj.slot;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if(obj.affixCountSpecified) {
           int val = obj.affixCount;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         // The affix ids and affix values are written as separate lists, so their pairing depends
@@ -39,7 +39,7 @@ namespace view{
         if (obj.affixGid != null) {
           foreach (int val in obj.affixGid) {
             // Unpacked form: field 4 gets header byte (4 << 3) | 0 = 0x20 before every element.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
           }
         }
@@ -47,20 +47,20 @@ namespace view{
         // matches affixGid or affixCount.
         if (obj.affixValue != null) {
           foreach (int val in obj.affixValue) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
           }
         }
         if(obj.heroGidSpecified) {
           int val = obj.heroGid;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         // id is a 64-bit field with number 10. Its header (10 << 3) | 0 = 80 still fits in one
         // byte.
         if(obj.idSpecified) {
           long val = obj.id;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
         // Extension data goes out after all known fields.
@@ -131,7 +131,7 @@ namespace view{
               // The packed block is read until its length is used up, and EndSubItem checks that
               // it ended exactly there.
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                 list.Add(reader.ReadInt32());
               }
               global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
@@ -157,7 +157,7 @@ namespace view{
             }
             else {
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                 list.Add(reader.ReadInt32());
               }
               global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);

@@ -14,29 +14,29 @@ namespace view{
       /// </summary>
       public static void Write(global::view.PBViewCrossArenaHeroInfo obj, global::ProtoBuf.ProtoWriter writer) {
         // Subtypes are rejected because their extra members have no field numbers here.
-        if(obj.GetType() != typeof(global::view.PBViewCrossArenaHeroInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::view.PBViewCrossArenaHeroInfo), obj.GetType());
+        if(obj.GetType() != typeof(global::view.PBViewCrossArenaHeroInfo)) throw new InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
         // Scalars are sent only when their Specified flag is set, independent of the value.
         if(obj.userIdSpecified) {
           long val = obj.userId;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
         // Null and empty heroData both write nothing. Each element carries its own header 0x10,
         // field 2 in the unpacked form.
         if (obj.heroData != null) {
           foreach (int val in obj.heroData) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
           }
         }
         if(obj.heroGidSpecified) {
           int val = obj.heroGid;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if(obj.glyphCountSpecified) {
           int val = obj.glyphCount;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -81,7 +81,7 @@ namespace view{
               // The packed block is bounded by its length prefix, and EndSubItem checks that it is
               // fully used.
               global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                 list.Add(reader.ReadInt32());
               }
               global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);

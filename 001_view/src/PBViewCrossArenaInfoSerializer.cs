@@ -13,45 +13,45 @@ namespace view{
       /// </summary>
       public static void Write(global::view.PBViewCrossArenaInfo obj, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is serialized, because subclass members have no field numbers here.
-        if(obj.GetType() != typeof(global::view.PBViewCrossArenaInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::view.PBViewCrossArenaInfo), obj.GetType());
+        if(obj.GetType() != typeof(global::view.PBViewCrossArenaInfo)) throw new InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
         // Each field is sent only when its Specified flag is set, so an intentional 0 still goes
         // out.
         if(obj.userIdSpecified) {
           long val = obj.userId;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
         // state is written as a plain int32 here rather than through the PBCrossArenaStatus
         // serializer, so any int value passes without an enum check.
         if(obj.stateSpecified) {
           int val = obj.state;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         // A negative timer value would be written as a 10-byte varint.
         if(obj.timeFromStartSpecified) {
           int val = obj.timeFromStart;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if(obj.timeFromEndSpecified) {
           int val = obj.timeFromEnd;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if(obj.leftFightCountSpecified) {
           int val = obj.leftFightCount;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if(obj.currentRankSpecified) {
           int val = obj.currentRank;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if(obj.leftIconTimeSpecified) {
           int val = obj.leftIconTime;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         // Both the flag and a non-null value are needed. A Specified but null string writes
@@ -67,7 +67,7 @@ namespace view{
         }
         if(obj.leftToArenaFinishSpecified) {
           int val = obj.leftToArenaFinish;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         // Extension data is appended after all known fields.
