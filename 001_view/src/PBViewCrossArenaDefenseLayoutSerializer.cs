@@ -26,8 +26,8 @@ namespace view{
         // Null and empty lineups both produce no bytes and come back the same way.
         if (obj.defense1 != null) {
           foreach (int val in obj.defense1) {
-            // Unpacked form: one header per element. For field 3 the header is (3 << 3) | 0 =
-            // 0x18.
+            // Unpacked form: one header per element. For field 2 the header is (2 << 3) | 0 =
+            // 0x10.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
           }
